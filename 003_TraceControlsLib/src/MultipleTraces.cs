@@ -27,11 +27,12 @@ namespace TraceControlsLib
 		/// </summary>
 		public MultipleTraces()
 		{
-			InitializeComponent();
-            // The collection is created after InitializeComponent and before the GL trace is wired
-            // to it, so glTrace never sees a null collection. The GL trace is then parented to
+            // The collection is created before InitializeComponent, whose layout can already raise
+            // pnlTrace's SizeChanged, and before the GL trace is wired to it, so glTrace never sees a
+            // null collection. The GL trace is then parented to
             // pnlTrace, which exists only after InitializeComponent.
             this.traces = new cTraceSetCollection(this);
+			InitializeComponent();
 			// GL trace
             this.glTrace.traces = this.traces;
             this.glTrace.Parent = this.pnlTrace;

@@ -10,7 +10,6 @@ using Tao.OpenGl;
 
 namespace TraceControlsLib
 {
-	delegate void delInfPointEvent(object sender, InfPointEventArgs e);
 	delegate void delUserTraceEvent(object sender, MouseEventArgs e);
 
 	class ucStaticGLMultiTraces : cGLbase
