@@ -82,3 +82,94 @@ namespace DevExpress.Utils
 
     public class SerializableAppearanceObject : AppearanceObject { }
 }
+
+namespace DevExpress.Utils
+{
+    public enum Locations { Default, Left, Top, Right, Bottom }
+
+    public class KeyShortcut
+    {
+        public KeyShortcut(System.Windows.Forms.Keys key) { Key = key; }
+        public System.Windows.Forms.Keys Key { get; private set; }
+    }
+
+    public class SuperToolTip { }
+
+    /// <summary>
+    /// The images of an ImageCollection as a designer stores them. Here it holds only how many
+    /// there are: the art is missing, so each image is a blank placeholder of the collection's size.
+    /// </summary>
+    [System.ComponentModel.TypeConverter(typeof(ImageCollectionStreamerConverter))]
+    public class ImageCollectionStreamer
+    {
+        public ImageCollectionStreamer(int count) { Count = count; }
+        public int Count { get; private set; }
+    }
+
+    public class ImageCollectionStreamerConverter : System.ComponentModel.TypeConverter
+    {
+        public override bool CanConvertFrom(System.ComponentModel.ITypeDescriptorContext context, Type sourceType)
+        {
+            return sourceType == typeof(string) || base.CanConvertFrom(context, sourceType);
+        }
+
+        public override object ConvertFrom(System.ComponentModel.ITypeDescriptorContext context, System.Globalization.CultureInfo culture, object value)
+        {
+            return value is string ? new ImageCollectionStreamer(int.Parse((string)value)) : base.ConvertFrom(context, culture, value);
+        }
+    }
+
+    /// <summary>A list of images that hands back the same Image instance each time it is read.</summary>
+    public class ImageCollection : System.ComponentModel.Component, System.ComponentModel.ISupportInitialize
+    {
+        public ImageCollection() { Images = new Images(); ImageSize = new Size(16, 16); }
+        public ImageCollection(System.ComponentModel.IContainer container) : this() { container.Add(this); }
+
+        public Images Images { get; private set; }
+        public Size ImageSize { get; set; }
+
+        public ImageCollectionStreamer ImageStream
+        {
+            get { return new ImageCollectionStreamer(Images.Count); }
+            set
+            {
+                Images.Clear();
+                for (int i = 0; value != null && i < value.Count; i++)
+                    Images.Add(new Bitmap(ImageSize.Width, ImageSize.Height));
+            }
+        }
+
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    public class Images : System.Collections.ObjectModel.Collection<Image>
+    {
+        readonly System.Collections.Generic.Dictionary<int, string> keys = new System.Collections.Generic.Dictionary<int, string>();
+
+        public void SetKeyName(int index, string name)
+        {
+            if (index < 0 || index >= Count) throw new ArgumentOutOfRangeException("index");
+            keys[index] = name;
+        }
+    }
+}
+
+namespace DevExpress.LookAndFeel
+{
+    public enum LookAndFeelStyle { Flat, UltraFlat, Style3D, Office2003, Skin }
+
+    /// <summary>The look settings of a control; the WinForms controls here keep their own look.</summary>
+    public class UserLookAndFeel
+    {
+        public bool UseDefaultLookAndFeel { get; set; } = true;
+        public LookAndFeelStyle Style { get; set; } = LookAndFeelStyle.Skin;
+        public string SkinName { get; set; }
+    }
+}
+
+namespace DevExpress.Skins
+{
+    /// <summary>The skins' namespace, which DallaLio names; the look itself is the WinForms one.</summary>
+    public static class SkinManager { }
+}

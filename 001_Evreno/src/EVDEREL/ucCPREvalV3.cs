@@ -8,11 +8,9 @@ using System.Windows.Forms;
 using Microsoft.DirectX.DirectSound;
 using TraceControlsLib;
 
-using EVDEREL.Resources;
-using EVDEREL.Scenarios_Framework.eCPR.Data_Model;
-using EVDEREL.Scenarios_Framework.eCPR;
+using SUI.Resources;
 
-namespace EVDEREL
+namespace SUI
 {
     /// <summary>
     /// Representation of the user control use to plot the flow and pressure data gathered during cardiopulmonary resuscitation practice

@@ -10,7 +10,6 @@ using System.Globalization;
 using System.Security.Cryptography;
 using System.Security.Permissions;
 using Microsoft.Win32;
-using Evreno.SerialComs;
 using System.Text;
 namespace Evreno
 {

@@ -954,7 +954,8 @@ namespace Evreno
             // serialPortCodeBlue
             // 
             this.serialPortCodeBlue.DtrEnable = true;
-            this.serialPortCodeBlue.ParityReplace = ((byte)(0));
+            // Mono's SerialPort has no ParityReplace (it throws NotImplementedException).
+            if (System.Type.GetType("Mono.Runtime") == null) this.serialPortCodeBlue.ParityReplace = ((byte)(0));
             this.serialPortCodeBlue.StopBits = System.IO.Ports.StopBits.Two;
             this.serialPortCodeBlue.DataReceived += new System.IO.Ports.SerialDataReceivedEventHandler(this.serialPortCodeBlue_DataReceived);
             // 

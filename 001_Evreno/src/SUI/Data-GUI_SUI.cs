@@ -3,7 +3,7 @@ using System.Collections;
 using System.Windows;
 using System.IO;
 using Evreno;
-using SuiFILESandTEXT;
+using static SUI.SuiFILESandTEXT;
 using SUI.Resources;
 using System.Threading;
 using System.Timers;

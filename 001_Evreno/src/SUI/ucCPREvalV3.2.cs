@@ -12,18 +12,12 @@ using Microsoft.DirectX.DirectSound;
 using System.Windows.Media;
 using System.Windows;
 using System.Windows.Threading;
-using DevExpress.XtraNavBar;
 
-using IVPR.Common;
-using WPFSlider;
 
 using Evreno;
-using Evreno.Client.Class;
-using Evreno.Client.Interface;
 
 using DevExpress.XtraLayout;
 using DevExpress.Utils;
-using DevExpress.Xpf.Core;
 using DevExpress.Xpf.Gauges;
 
 using TraceControlsLib;
@@ -48,8 +42,7 @@ namespace SUI
                 return;
             }
 
-            System.Windows.Media.Brush fontColor = new SolidColorBrush(System.Windows.Media.Color.FromRgb(40, 40, 40));
-            System.Windows.Media.Brush numbersBackColor = new SolidColorBrush(System.Windows.Media.Color.FromRgb(0, 142, 204));
+            SolidColorBrush fontColor = new SolidColorBrush(System.Windows.Media.Color.FromRgb(40, 40, 40));
 
             lblNoFlowTime.SetFontSize = 60;
             lblNoFlowTime.SetLabelContent("00:00");
@@ -327,9 +320,9 @@ namespace SUI
                 else
                 {
                     labelToLoad = SUI.Resources.GlobalStringResources.inch;
-                    ucCPRBarCompDepth.SetLabelsContent((cprOptions.highTolCompressionDepth / 10).ToString("#, #0.0") + " " + labelToLoad,
-                                                       (cprOptions.CompressionMaxPeak / 10).ToString("#, #0.0") + " " + labelToLoad,
-                                                       (cprOptions.lowTolCompressionDepth / 10).ToString("#, #0.0") + " " + labelToLoad);
+                    ucCPRBarCompDepth.SetLabelsContent((cprOptions.highTolCompressionDepth / 10.0).ToString("#, #0.0") + " " + labelToLoad,
+                                                       (cprOptions.CompressionMaxPeak / 10.0).ToString("#, #0.0") + " " + labelToLoad,
+                                                       (cprOptions.lowTolCompressionDepth / 10.0).ToString("#, #0.0") + " " + labelToLoad);
                 }
             }
             else
@@ -363,9 +356,9 @@ namespace SUI
                 string secOrMin = "";
                 // The duration options are divided by 60 and rounded to one decimal for the scale
                 // and labels.
-                double lowVentLim = Math.Round((cprOptions.lowTolVentilationDuration/60),1);
-                double maxVentLim = Math.Round((cprOptions.VentilationMaxDuration/60),1);
-                double highVentLim = Math.Round((cprOptions.highTolVentilationDuration / 60), 1);
+                double lowVentLim = Math.Round((cprOptions.lowTolVentilationDuration/60.0),1);
+                double maxVentLim = Math.Round((cprOptions.VentilationMaxDuration/60.0),1);
+                double highVentLim = Math.Round((cprOptions.highTolVentilationDuration / 60.0), 1);
 
                 // The unit word depends only on the maximum duration: 60 or more selects minutes,
                 // anything lower selects seconds.
@@ -386,7 +379,7 @@ namespace SUI
                                                  highVentLim.ToString());
                 // The good range uses the unrounded quotients, so its edges can sit slightly off
                 // the rounded label values.
-                ucCPRBarVentRate.SetGoodRangeLimits(cprOptions.highTolVentilationDuration / 60, cprOptions.lowTolVentilationDuration / 60);
+                ucCPRBarVentRate.SetGoodRangeLimits(cprOptions.highTolVentilationDuration / 60.0, cprOptions.lowTolVentilationDuration / 60.0);
                 ucCPRBarVentRate.ShowGoodRange();
             }
             else

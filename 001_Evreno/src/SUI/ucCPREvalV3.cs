@@ -5,9 +5,8 @@ using System.Threading;
 using System.Reflection;
 using System.Windows.Forms;
 
-using ARSInterface;
-using EPR.ManikinInterface;
 using Microsoft.DirectX.DirectSound;
+using EVDEREL;
 
 namespace SUI
 {
