@@ -72,7 +72,7 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get; private set; }
         public UserLookAndFeel LookAndFeel { get; private set; }
         public IStyleController StyleController { get; set; }
-        public bool AllowFocus { get { return GetStyle(ControlStyles.Selectable); } set { SetStyle(ControlStyles.Selectable, value); } }
+        public bool AllowFocus { get { return TabStop; } set { TabStop = value; } }
         public bool AutoWidthInLayoutControl { get; set; }
 
         public ImageLocation ImageLocation

@@ -368,7 +368,7 @@ namespace Evreno
 
         private void pics_Click(object sender, EventArgs e)
         {
-            ((RadioButton)((PictureBox)sender).Tag).PerformClick();
+            (sender == picCompressionHal ? radCompression : radVentilation).PerformClick();
         }
 
         private void spinCompDepthTarget_EditValueChanged(object sender, EventArgs e)

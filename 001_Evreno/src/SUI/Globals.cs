@@ -123,7 +123,7 @@ namespace SUI
         public struct Paths
         {
             public static string UserDir = Application.StartupPath + "\\profiles\\";
-            public static readonly string ResourcesDir = Path.Combine(Application.StartupPath, "resources") + Path.DirectorySeparatorChar;
+            public static readonly string ResourcesDir = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "resources") + Path.DirectorySeparatorChar;
             public static readonly string AutoSaveDir = Application.StartupPath + "\\autosave\\";
             public static readonly string Manikins = Application.StartupPath + "\\manikins\\";
             public static readonly string Rec = Application.StartupPath + "\\my recordings\\";

@@ -18,10 +18,10 @@ namespace SUI
     {
         public cInputSUI inputSUI;
         private cprOptions cprSettings = new cprOptions();
-        private frmComm comm = new frmComm();
+        internal frmComm comm = new frmComm();
         private ucCPREvalV3 cprPanel;
-        private ucLogBox logBox;
-        private ucProviders providers;
+        internal ucLogBox logBox;
+        internal ucProviders providers;
         private DevExpress.XtraEditors.SimpleButton btnComm;
         private DevExpress.XtraEditors.SimpleButton btnCalibration;
         private Label lblBox;
@@ -69,6 +69,8 @@ namespace SUI
                 logBox.AllProvidersRemoved += delegate { };
                 providers.ProviderUpdated += delegate { };
             }
+            // The provider chosen on the strip is selected in the session log.
+            providers.ProviderChanged += delegate (object sender, cProviderChangedEventArgs e) { logBox.SelectProvider(e); };
         }
 
         private void InitializeComponent()
@@ -214,7 +216,7 @@ namespace SUI
         private void logBox_StringMethod(string type, string providerName, string data)
         {
             string provider = providerName == "" ? "" : providerName + " - ";
-            AddLogEntry(new cLogEntry(MySessionTime, new TimeSpan(0, 0, 0), provider, type + ": ", "", data));
+            AddLogEntry(new cLogEntry(MySessionTime, new TimeSpan(0, 0, 0), provider, type, "", data));
         }
 
         public void AddLogEntry(cLogEntry entry)
@@ -328,6 +330,7 @@ namespace SUI
             cprPanel.SessionTime += delegate (TimeSpan time) { sessionTime = time; };
             cprPanel.CPRChanged += delegate (object sender, cCPRChangedEventArgs e) { AddLogEntry(e.LogEntry); };
             cprPanel.CPROptions += delegate { OpenCalibration(); };
+            cprPanel.CPRProvider += delegate (object sender, cProviderChangedEventArgs e) { logBox.SelectProvider(e); };
             logBox.ProviderAdded += delegate (object sender, cProviderUpdatedEventArgs e) { cprPanel.AddProvider(e); };
             logBox.ProviderRemoved += delegate (object sender, string name) { cprPanel.AddProvider(new cProviderUpdatedEventArgs(name, false, "Deleted")); };
             logBox.AllProvidersRemoved += delegate { cprPanel.ClearProviders(); };

@@ -179,7 +179,7 @@ namespace SUI
                             // Calculate time interval between last defibrillation from previous cycle and defibrillation in current cycle
                             TimeSpan timeSincePrevDefib = (TimeSpan)shockArray[4 + 5 * index] - lastDefibTime;
                             string units = "";
-                            if (timeSincePrevDefib.TotalMinutes > 0)
+                            if (timeSincePrevDefib.TotalMinutes >= 1)
                             {
                                 units = GlobalStringResources.minutes;
                             }
@@ -246,8 +246,8 @@ namespace SUI
 
         /// <summary>
         /// X values are sample indexes at 10 per second, so they are relabelled as m:s. For
-        /// example, 125 is 12.5 s and prints as "0:125", with the tenths digit appended straight
-        /// after the seconds. Whole seconds print without the extra digit, so 120 prints as "0:12".
+        /// example, 125 is 12.5 s and prints as "0:12.5", with the tenths after a point. Whole
+        /// seconds print without the extra digit, so 120 prints as "0:12".
         /// </summary>
         private void xrChart1_CustomDrawAxisLabel(object sender, CustomDrawAxisLabelEventArgs e)
         {
@@ -262,7 +262,7 @@ namespace SUI
                 string label = "";
                 if (timespan.Milliseconds > 0)
                 {
-                    label = string.Format("{0}:{1:D0}{2:D0}", timespan.Minutes, timespan.Seconds, timespan.Milliseconds / 100);
+                    label = string.Format("{0}:{1:D0}.{2:D0}", timespan.Minutes, timespan.Seconds, timespan.Milliseconds / 100);
                 }
                 else
                 {
