@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
@@ -31,33 +32,49 @@ namespace Tests
         }
 
         [Fact]
-        public void MonitorTraceShowsItsScalar()
+        public void MonitorTraceScrollsItsPointsAndClosesTheMenuOfItsScalar()
         {
-            var monitor = new MonitorTrace();
-            using (Ui.Show(monitor))
+            var trace = new MonitorTrace { Dock = DockStyle.Top, Height = 200 };
+            var scalar = new MonitorScalar { Dock = DockStyle.Bottom, Height = 150, ShowMenuButton = true };
+            scalar.ContextMenu = new ContextMenu(new[] { new MenuItem("Alarm"), new MenuItem("Scale") });
+            var form = new Form { Width = 800, Height = 600 };
+            form.Controls.Add(trace);
+            form.Controls.Add(scalar);
+            using (form)
             {
-                monitor.Time = 4;
-                monitor.Fs = 50;
-                monitor.BigNumber = "72";
-                monitor.CaptionTop = "HR";
-                Assert.Equal("72", monitor.BigNumber);
-                Assert.Equal("HR", monitor.CaptionTop);
+                form.Show();
+                trace.Fs = 50;
+                trace.Time = 4;
+                trace.AddPoints(new float[] { 1, 2, 3 });
+                object gl = Ui.Get<object>(trace, "glTrace");
+                Assert.Equal(new float[] { 1, 2, 3 }, Ui.Get<float[]>(gl, "data").Take(3));
+                Assert.Equal(3, Ui.Get<int>(gl, "nowSample"));
+
+                // Opening the trace's menu closes the menu its scalar has open.
+                Ui.Click(Ui.Get<Control>(scalar, "btnMenu"));
+                Assert.Equal(1, scalar.menuOn);
+                Ui.Click(Ui.Get<Control>(trace, "btnMenu"));
+                Assert.Equal(0, scalar.menuOn);
             }
         }
 
         [Fact]
-        public void ScalarDisplayShowsValueCaptionsAndAlarm()
+        public void ScalarDisplayRingsItsBellAndReportsTheAlarmOff()
         {
-            var scalar = new ScalarDisplay();
+            var scalar = new ScalarDisplay { ForeColor = Color.Yellow, BackColor = Color.Black };
+            int alarmsOff = 0;
+            scalar.AlarmOffClicked += (s, e) => alarmsOff++;
             using (Ui.Show(scalar))
             {
-                scalar.BigNumber = "98";
-                scalar.CaptionTop = "SpO2";
-                scalar.CaptionBottom = "%";
+                var bell = (Bitmap)Ui.Get<PictureBox>(scalar, "picBell").Image;
                 scalar.ShowAlarm = true;
-                Assert.Equal("98", scalar.BigNumber);
-                Assert.Equal("SpO2", scalar.CaptionTop);
-                Assert.True(scalar.ShowAlarm);
+                Assert.Equal(Color.Yellow.ToArgb(), bell.GetPixel(8, 8).ToArgb());
+                scalar.ShowAlarm = false;
+                Assert.Equal(Color.Black.ToArgb(), bell.GetPixel(8, 8).ToArgb());
+
+                scalar.ShowAlarmOff = true;
+                Ui.Click(Ui.Get<Control>(scalar, "btnAlarmOff"));
+                Assert.Equal(1, alarmsOff);
             }
         }
 
@@ -85,13 +102,33 @@ namespace Tests
             var trace = new StaticTrace();
             var seen = new List<string>();
             trace.TotalPointsChanged += (s, e) => seen.Add("total");
+            trace.PointMouseDown += (s, e) => seen.Add("down " + e.Index);
             trace.PointMoved += (s, e) => seen.Add("moved");
+            trace.PointEndedMove += (s, e) => seen.Add("ended");
             using (Ui.Show(trace))
             {
                 ClickMenu(trace.glTrace, "miAddPoint");
                 Assert.Equal(4, trace.glTrace.dataX.Length);
-                Assert.Contains("total", seen);
+
+                // A rising ramp: its middle point (time 5, amplitude 0) is in the centre, and may
+                // move up to its right neighbour.
+                trace.glTrace.dataX = new float[] { 0, 5, 10 };
+                trace.glTrace.dataY = new float[] { -1, 0, 1 };
+                trace.glTrace.dataColors = new Color[3];
+                trace.glTrace.dataSpecials = new bool[3];
+                int x = trace.Width / 2 - 1, y = trace.Height / 2 - 1;
+                Mouse(trace.glTrace, "OnMouseDown", x, y);
+                Mouse(trace.glTrace, "OnMouseMove", x, y - trace.Height / 10);
+                Mouse(trace.glTrace, "OnMouseUp", x, y - trace.Height / 10);
+                Assert.Equal(new[] { "total", "down 1", "moved", "ended" }, seen);
+                Assert.True(trace.glTrace.dataY[1] > 0.1f);
             }
+        }
+
+        static void Mouse(Control control, string handler, int x, int y)
+        {
+            control.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(control, new object[] { new MouseEventArgs(MouseButtons.Left, 1, x, y, 0) });
         }
 
         [Fact]

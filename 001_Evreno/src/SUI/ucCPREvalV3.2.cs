@@ -284,8 +284,8 @@ namespace SUI
             ucCPRBarCompRate.SetLabelsContent(cprOptions.lowTolCompressionRate.ToString(), 
                                               cprOptions.CompressionMaxRate.ToString(), 
                                               cprOptions.highTolCompressionRate.ToString());
-            ucCPRBarCompRate.SetGoodRangeLimits(cprOptions.lowTolCompressionRate, 
-                                                cprOptions.highTolCompressionRate);
+            ucCPRBarCompRate.SetGoodRangeLimits(cprOptions.highTolCompressionRate, 
+                                                cprOptions.lowTolCompressionRate);
             ucCPRBarCompRate.ShowGoodRange();
 
             ucCPRBarCompDepth.SetLowerLimit(0, 0);
