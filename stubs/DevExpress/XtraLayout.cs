@@ -1,6 +1,6 @@
 // Stand-in for DevExpress.XtraLayout: a LayoutControl that places each item's control at the
-// item's location and size inside its group, less the item's padding, and hides the items whose
-// Visibility is Never.
+// item's location and size inside its group, less the item's padding, scaled from the root
+// group's designed size to the control's size, and hides the items whose Visibility is Never.
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -51,8 +51,8 @@ namespace DevExpress.XtraLayout
         protected override void OnLayout(LayoutEventArgs levent)
         {
             base.OnLayout(levent);
-            if (root != null)
-                root.Arrange(Point.Empty);
+            if (root != null && root.Size.Width > 0 && root.Size.Height > 0)
+                root.Arrange(Point.Empty, (float)ClientSize.Width / root.Size.Width, (float)ClientSize.Height / root.Size.Height);
         }
 
         public void BeginInit() { }
@@ -80,7 +80,13 @@ namespace DevExpress.XtraLayout
         public Size Size { get { return size; } set { size = value; Relayout(); } }
         public LayoutVisibility Visibility { get { return visibility; } set { visibility = value; Relayout(); } }
 
-        internal abstract void Arrange(Point origin);
+        internal abstract void Arrange(Point origin, float scaleX, float scaleY);
+
+        /// <summary>The item's bounds in its group, scaled.</summary>
+        protected Rectangle Scaled(Point origin, float scaleX, float scaleY)
+        {
+            return new Rectangle(origin.X + (int)(Location.X * scaleX), origin.Y + (int)(Location.Y * scaleY), (int)(Size.Width * scaleX), (int)(Size.Height * scaleY));
+        }
 
         protected void Relayout()
         {
@@ -111,12 +117,13 @@ namespace DevExpress.XtraLayout
         public bool FillControlToClientArea { get; set; }
         public bool ShowInCustomizationForm { get; set; }
 
-        internal override void Arrange(Point origin)
+        internal override void Arrange(Point origin, float scaleX, float scaleY)
         {
             if (Control == null) return;
             Control.Visible = Visibility != LayoutVisibility.Never;
-            Control.Bounds = new Rectangle(origin.X + Location.X + Padding.Left, origin.Y + Location.Y + Padding.Top,
-                Math.Max(0, Size.Width - Padding.Left - Padding.Right), Math.Max(0, Size.Height - Padding.Top - Padding.Bottom));
+            Rectangle bounds = Scaled(origin, scaleX, scaleY);
+            Control.Bounds = new Rectangle(bounds.X + Padding.Left, bounds.Y + Padding.Top,
+                Math.Max(0, bounds.Width - Padding.Left - Padding.Right), Math.Max(0, bounds.Height - Padding.Top - Padding.Bottom));
         }
     }
 
@@ -133,13 +140,14 @@ namespace DevExpress.XtraLayout
         public bool GroupBordersVisible { get; set; } = true;
         public DefaultBoolean EnableIndentsWithoutBorders { get; set; }
 
-        internal override void Arrange(Point origin)
+        internal override void Arrange(Point origin, float scaleX, float scaleY)
         {
-            Point inner = new Point(origin.X + Location.X + Padding.Left, origin.Y + Location.Y + Padding.Top);
+            Rectangle bounds = Scaled(origin, scaleX, scaleY);
+            Point inner = new Point(bounds.X + Padding.Left, bounds.Y + Padding.Top);
             foreach (BaseLayoutItem item in Items)
             {
                 item.Owner = Owner;
-                item.Arrange(inner);
+                item.Arrange(inner, scaleX, scaleY);
             }
         }
     }

@@ -111,7 +111,7 @@ namespace SUI
             //
             this.providers.Location = new Point(8, 44);
             this.providers.Name = "providers";
-            this.providers.Size = new Size(760, 44);
+            this.providers.Size = new Size(808, 49);
             //
             // pnlTop
             //
@@ -120,14 +120,14 @@ namespace SUI
             this.pnlTop.Controls.Add(this.lblBox);
             this.pnlTop.Controls.Add(this.providers);
             this.pnlTop.Dock = DockStyle.Top;
-            this.pnlTop.Height = 92;
+            this.pnlTop.Height = 100;
             this.pnlTop.Name = "pnlTop";
             //
             // logBox
             //
-            this.logBox.Dock = DockStyle.Right;
+            this.logBox.Dock = DockStyle.Bottom;
             this.logBox.Name = "logBox";
-            this.logBox.Width = 420;
+            this.logBox.Height = 210;
             //
             // frmMain
             //
