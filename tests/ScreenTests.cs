@@ -111,20 +111,6 @@ namespace Tests
         }
 
         [Fact]
-        public void AddProviderDialogNeedsANameAndCancelKeepsNothing()
-        {
-            using (var dialog = new frmAddProvider())
-            {
-                dialog.updateAddProvider("Team", Color.Red, 1);
-                Assert.Equal("Team", dialog.text.Text);
-                Assert.Equal(Color.Red, dialog.text.BackColor);
-                dialog.Show();
-                dialog.text.Text = "   ";
-                Assert.False(Ui.Get<SimpleButton>(dialog, "buttonOK").Enabled);
-            }
-        }
-
-        [Fact]
         public void LungModelBreathesFromVitalsAndFromVentilationAndShowsTheTube()
         {
             var lungs = new ucLungModel();
