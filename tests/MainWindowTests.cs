@@ -66,7 +66,7 @@ namespace Tests
             foreach (float pressure in new float[] { 0, 80, 120, 90, 0 })
                 Sample(pressure, 0);
             // The box gives one channel at a time; the other opens half a second after a stroke.
-            System.Threading.Thread.Sleep(700);
+            Ui.WaitFor(() => !Ui.Get<bool>(main.inputSUI, "compBusy"));
             foreach (float pressure in new float[] { 20, 30, 25, 0 })
                 Sample(0, pressure);
 
@@ -77,16 +77,19 @@ namespace Tests
         }
 
         [Fact]
-        public void SamplesUnderTheThresholdAreNotStrokes()
+        public void SamplesUnderTheThresholdOfTheSettingsAreNotStrokes()
         {
             main.inputSUI.cprSettings.CompressionThreshold = 50;
             main.inputSUI.cprSettings.VentDetectionThreshold = 35;
-            foreach (float pressure in new float[] { 30, 40, 0 })
+            foreach (float pressure in new float[] { 30, 40, 0, 60, 80, 0 })
                 Sample(pressure, 0);
-            System.Threading.Thread.Sleep(700);
+            Ui.WaitFor(() => !Ui.Get<bool>(main.inputSUI, "compBusy"));
             foreach (float pressure in new float[] { 20, 30, 0 })
                 Sample(0, pressure);
-            Assert.Empty(LogLines());
+
+            List<string> lines = LogLines();
+            Assert.Equal(1, lines.Count);
+            Assert.StartsWith("Chest Compression : peak = 5.4 cm, Duration = 0.2 sec.", lines[0]);
         }
 
         /// <summary>
