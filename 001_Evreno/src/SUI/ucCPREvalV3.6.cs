@@ -254,7 +254,7 @@ namespace SUI
         private cCPRChangedEventArgs NewLogEntry(string eventType, string data)
         {
             cCPRChangedEventArgs args = new cCPRChangedEventArgs();
-            args.LogEntry = new cLogEntry(scenarioTimeSpan, new TimeSpan(0, 0, 0), compProviderName, eventType + ": ", "", data);
+            args.LogEntry = new cLogEntry(scenarioTimeSpan, new TimeSpan(0, 0, 0), compProviderName, eventType, "", data);
             return args;
         }
 
