@@ -236,6 +236,14 @@ namespace Tests
         }
 
         [Fact]
+        public void MessageBoxShowsTheGivenCaption()
+        {
+            List<string> shown = Ui.OnDialog(dialog => dialog.DialogResult = DialogResult.OK);
+            new Main().MyMessageBox("The session report was saved.", "CPR Evaluation", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            Assert.Equal(new[] { "CPR Evaluation" }, shown);
+        }
+
+        [Fact]
         public void TextPromptAcceptsOnlyTextAndTrimsIt()
         {
             using (var prompt = new frmEnterText())

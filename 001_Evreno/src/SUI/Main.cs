@@ -6,10 +6,11 @@ namespace SUI
 	public class Main
 	{
 		/// <summary>
-		/// The body is empty, so calling this shows nothing to the user.
+		/// Shows the message box with the given text, caption, buttons and icon.
 		/// </summary>
 		public void MyMessageBox(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon)
 		{
+			System.Windows.Forms.MessageBox.Show(text, caption, buttons, icon);
 		}
 	}
 }
