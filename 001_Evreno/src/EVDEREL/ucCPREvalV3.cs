@@ -823,6 +823,7 @@ namespace SUI
             if (noFlowStopwatch != null)
                 noFlowStopwatch.Stop();
             sendCompression = true;
+            RestartCompSndTimer();
 
             // The acceptance band is centred on 50 because the input is already scaled so that 50
             // means the configured maximum peak. With a tolerance of 20 the band is 40 to 60.
@@ -875,6 +876,7 @@ namespace SUI
             noFlowTime = new TimeSpan(0L);
             noFlowTimePerCycle = new TimeSpan(0L);
             lblNoFlowTime.SetLabelContent(noFlowTime.ToString(@"mm\:ss"));
+            noFlowProgressBar.Position = 0;
         }
 
         private void EndOfCompression()
@@ -1014,6 +1016,7 @@ namespace SUI
                 idleTimer.Stop();
             if (idleStopwatch != null)
                 idleStopwatch.Stop();
+            RestartVentSndTimer();
 
             if (pressure < (50f - (cprOptions.VentilationPipTol / 2f)))
             {

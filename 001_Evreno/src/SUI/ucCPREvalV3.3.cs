@@ -87,6 +87,7 @@ namespace SUI
             // Uncheck the other items, we work with one at a time
             // Get name 
             providerName = ((DevExpress.XtraEditors.CheckedComboBoxEdit)sender).EditValue.ToString();
+            ventProviderName = providerName;
 
             cProviderChangedEventArgs logEventArgs = new cProviderChangedEventArgs();
             // Search in Vent comboBox to clear
@@ -112,6 +113,7 @@ namespace SUI
             // Uncheck the other items, we work with one at a time
             // Get name 
             providerName = ((DevExpress.XtraEditors.CheckedComboBoxEdit)sender).EditValue.ToString();
+            compProviderName = providerName;
 
             cProviderChangedEventArgs logEventArgs = new cProviderChangedEventArgs();
             // Search in Comp comboBox to clear

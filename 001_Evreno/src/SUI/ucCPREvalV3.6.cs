@@ -123,11 +123,10 @@ namespace SUI
             scenarioTimer.Start();
             StartPlotting();
 
-            // The metronome beats the compressions at the target rate first.
-            comps = 0;
-            vents = 0;
-            playComp = true;
+            // The pacing beat runs at the target rate; the tones wait for the trainee's strokes.
+            playComp = false;
             playVent = false;
+            ventSnd.Loop = true;
             beepTimer.Interval = 60000.0 / cprOptions.ventCompCPM;
             beepTimer.Start();
 
@@ -151,6 +150,8 @@ namespace SUI
             beepTimer.Stop();
             compSndTimer.Stop();
             ventSndTimer.Stop();
+            ventSnd.Stop();
+            noFlowTimer.Stop();
             noFlowStopwatch.Stop();
             plotOGL = false;
 
@@ -254,7 +255,7 @@ namespace SUI
         private cCPRChangedEventArgs NewLogEntry(string eventType, string data)
         {
             cCPRChangedEventArgs args = new cCPRChangedEventArgs();
-            args.LogEntry = new cLogEntry(scenarioTimeSpan, new TimeSpan(0, 0, 0), compProviderName, eventType, "", data);
+            args.LogEntry = new cLogEntry(scenarioTimeSpan, new TimeSpan(0, 0, 0), compProviderName == "" ? "" : compProviderName + " - ", eventType, "", data);
             return args;
         }
 
@@ -359,8 +360,7 @@ namespace SUI
         }
 
         /// <summary>
-        /// The share of the session spent with no flow before the first compression, shown on
-        /// the no-flow bar.
+        /// The share of the session spent with no flow before the first compression.
         /// </summary>
         private void calculateNoFlowFraction()
         {
@@ -371,7 +371,17 @@ namespace SUI
             }
             finalNoFlowTime = noFlowStopwatch.Elapsed;
             noFlowFraction = scenarioTimeSpan.TotalSeconds > 0 ? Math.Min(1, finalNoFlowTime.TotalSeconds / scenarioTimeSpan.TotalSeconds) : 0;
-            noFlowProgressBar.Position = Convert.ToInt32(noFlowFraction * noFlowProgressBar.Properties.Maximum);
+        }
+
+        /// <summary>
+        /// One more second with no flow: the interruption time and its 0 to 9 s bar advance.
+        /// </summary>
+        private void noFlowTimer_Elapsed(object sender, ElapsedEventArgs e)
+        {
+            noFlowTime += SECOND;
+            noFlowTimePerCycle += SECOND;
+            lblNoFlowTime.SetLabelContent(noFlowTime.ToString(@"mm\:ss"));
+            noFlowProgressBar.Position = Math.Min((int)noFlowTime.TotalSeconds, noFlowProgressBar.Properties.Maximum);
         }
 
         #endregion
@@ -400,54 +410,52 @@ namespace SUI
         }
 
         /// <summary>
-        /// One beat of the compressions at the target rate; after the set number of compressions
-        /// the ventilations follow.
+        /// The pacing beat at the target rate: it sounds the compression tone while compressions
+        /// keep coming.
         /// </summary>
         private void beepTimer_Elapsed(object sender, ElapsedEventArgs e)
         {
-            if (!running || !playComp)
-                return;
-            compSnd.Play();
-            comps++;
-            if (comps >= cprOptions.compressionRatio)
-            {
-                comps = 0;
-                playComp = false;
-                playVent = true;
-                beepTimer.Stop();
-                ventSndTimer.Start();
-            }
+            if (running && playComp)
+                compSnd.Play();
         }
 
         /// <summary>
-        /// One beat of the ventilations; after the set number of them the compressions start again.
+        /// Each compression of a session restarts the compression tone's timer.
         /// </summary>
-        private void ventSndTimer_Elapsed(object sender, ElapsedEventArgs e)
+        private void RestartCompSndTimer()
         {
-            if (!running || !playVent)
+            if (!running)
                 return;
-            ventSnd.Play();
-            vents++;
-            if (vents < cprOptions.ventilationRatio)
-            {
-                ventSndTimer.Start();
-            }
-            else
-            {
-                vents = 0;
-                playVent = false;
-                playComp = true;
-                compSndTimer.Start();
-            }
+            playComp = true;
+            compSndTimer.Stop();
+            compSndTimer.Start();
         }
 
-        /// <summary>
-        /// The short pause after the last ventilation, before the compressions beat again.
-        /// </summary>
         private void compSndTimer_Elapsed(object sender, ElapsedEventArgs e)
         {
-            if (running && playComp)
-                beepTimer.Start();
+            playComp = false;
+        }
+
+        /// <summary>
+        /// Each ventilation of a session sounds the ventilation tone and restarts its timer.
+        /// </summary>
+        private void RestartVentSndTimer()
+        {
+            if (!running)
+                return;
+            if (!playVent)
+            {
+                playVent = true;
+                ventSnd.Play();
+            }
+            ventSndTimer.Stop();
+            ventSndTimer.Start();
+        }
+
+        private void ventSndTimer_Elapsed(object sender, ElapsedEventArgs e)
+        {
+            playVent = false;
+            ventSnd.Stop();
         }
 
         #endregion
@@ -455,7 +463,7 @@ namespace SUI
         #region Reports
 
         /// <summary>
-        /// Writes one report section per cycle of the session into one file of the evaluations
+        /// Writes the report of each cycle of the session to a file of its own in the evaluations
         /// folder.
         /// </summary>
         private void SaveSessionReport()
@@ -468,10 +476,10 @@ namespace SUI
                 shocks.Add(ventDataPerCycle[cycle * 7 + 5]);
             }
             Directory.CreateDirectory(SuiFILESandTEXT.Paths.EvaluationDir);
-            string fileName = SuiFILESandTEXT.Paths.EvaluationDir + "CPR " + DateTime.Now.ToString("yyyy-MM-dd HH-mm-ss") + ".pdf";
-            using (FileStream file = new FileStream(fileName, FileMode.Create))
+            string session = SuiFILESandTEXT.Paths.EvaluationDir + "CPR " + DateTime.Now.ToString("yyyy-MM-dd HH-mm-ss");
+            for (int cycle = 0; cycle < numberOfCyclesCopy; cycle++)
             {
-                for (int cycle = 0; cycle < numberOfCyclesCopy; cycle++)
+                using (FileStream file = new FileStream(session + " cycle " + (cycle + 1).ToString("00") + ".pdf", FileMode.Create))
                 {
                     reportCPRSubreport report = new reportCPRSubreport(cycle, compDataPerCycle, ventDataPerCycle, cprCompWaveform, cprVentWaveform, myGridComp, myGridVent, shocks);
                     report.ExportToPdf(file);

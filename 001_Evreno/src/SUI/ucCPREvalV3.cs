@@ -636,6 +636,12 @@ namespace SUI
             this.ventSndTimer.AutoReset = false;
             this.ventSndTimer.Elapsed += new System.Timers.ElapsedEventHandler(ventSndTimer_Elapsed);
 
+            // One tick a second while there is no flow, on this control's thread like the
+            // scenario timer.
+            this.noFlowTimer = new System.Timers.Timer(1000);
+            this.noFlowTimer.SynchronizingObject = this;
+            this.noFlowTimer.Elapsed += new System.Timers.ElapsedEventHandler(this.noFlowTimer_Elapsed);
+
             this.UpdateBarTolerances();
 
             this.UpdateLabels();

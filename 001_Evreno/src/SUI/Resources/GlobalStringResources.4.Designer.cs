@@ -25,7 +25,7 @@ namespace SUI.Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Interruption Time Seconds {0} No Flow Time Seconds {1}.
+        ///   Looks up a localized string similar to Interruption Time / No Flow Time.
         /// </summary>
         internal static string INTERRUPTION_TIME_NO_FLOW {
             get {
