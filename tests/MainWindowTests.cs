@@ -144,6 +144,28 @@ namespace Tests
             Assert.Equal(120, main.inputSUI.compression.peak);
         }
 
+        /// <summary>Hands a reply of the CPR box to frmComm, as its timer does with a whole frame.</summary>
+        void Reply(string frame)
+        {
+            typeof(frmComm).GetField("receiveBuffer", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(main.comm, frame);
+            typeof(frmComm).GetMethod("ProcessData", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(main.comm, null);
+        }
+
+        [Fact]
+        public void FirstReadingOfTheBoxZeroesTheSensorAndShiftsItsCalibration()
+        {
+            // Null 2000, compressions from 2200 to 2600 and ventilations from 1800 down to 1400.
+            foreach (string frame in new[] { ">SBCI5=0A28<", ">SBCI4=0898<", ">SBCI3=0578<", ">SBCI2=0708<", ">SBCI1=07D0<" })
+                Reply(frame);
+            // The sensor rests ten counts below its null, and so do the calibration points.
+            Reply(">07C6<");
+            Assert.Equal(0f, Ui.Get<float>(main.comm, "compVal"));
+            Assert.Equal(0f, Ui.Get<float>(main.comm, "ventVal"));
+            // Halfway between the shifted points reads 20 kPa.
+            Reply(">0956<");
+            Assert.Equal(20 * 7.50062f, Ui.Get<float>(main.comm, "compVal"), 3);
+        }
+
         [Fact]
         public void CommunicationWindowOpensSwitchesItsTimerAndFindsNoBox()
         {

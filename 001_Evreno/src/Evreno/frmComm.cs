@@ -169,7 +169,18 @@ namespace Evreno
             {                
                 if (boxConnected)
                 {
-                    ProcessData();
+                    try
+                    {
+                        ProcessData();
+                    }
+                    catch (FormatException)
+                    {
+                        bufferIsFull = false;
+                    }
+                    catch (ArgumentException)
+                    {
+                        bufferIsFull = false;
+                    }
                 }
             }
             if (!bufferIsFull)
@@ -702,8 +713,8 @@ namespace Evreno
             // The first live reading is taken as the sensor's rest value. Its difference from the
             // stored null is added to every calibration point, so all later conversions are
             // relative to this reading. Example: null 2000 and a first reading of 1990 give a
-            // delta of 10, and each calibration point rises by 10.
-            pressureDelta = vnull - (int)pressureVal;
+            // delta of -10, and each calibration point falls by 10.
+            pressureDelta = (int)pressureVal - vnull;
             txtPressDelta.Text = pressureDelta.ToString();
             // These lines mutate the stored calibration values in place. Running this method twice
             // shifts the values twice, so it must only run while pressureVal is still 0.
