@@ -55,6 +55,11 @@ namespace Tests
                 Assert.Equal("Action : " + response.Text, lines[0]);
                 Assert.Equal("Note : Airway clear", lines[1]);
                 Assert.Equal("Provider1 - Evaluation : Satisfactory", lines[2]);
+
+                // Removing the row that holds both roles takes its name off both role buttons.
+                rows[0].PerformClick(rows[0].Properties.Buttons[3]);
+                Assert.Equal("", Ui.Get<CheckButton>(log, "btnCompProvider").Text);
+                Assert.Equal("", Ui.Get<CheckButton>(log, "btnVentProvider").Text);
             }
         }
 

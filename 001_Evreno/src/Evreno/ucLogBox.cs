@@ -193,8 +193,9 @@ namespace Evreno
         /// </summary>
         public ArrayList ProvidersList {
             get {
-                // Each read appends the current text of every row to the stored list and returns
-                // that same list. The list is not cleared between reads.
+                // Each read clears the stored list, adds the current text of every row and returns
+                // that same list.
+                providersList.Clear();
                 for (int i = 0; i < this.panelProviders.Controls.Count; i++)
                 {
                     providersList.Add(this.panelProviders.Controls[i].Text);
@@ -558,13 +559,12 @@ namespace Evreno
             else if (kind == ButtonPredefines.Delete)
             {
                 var provider = sender as ButtonEdit;
-                // The name is cleared from only one of the two role buttons. When the removed row
-                // held both roles, the compression button keeps the name.
+                // The name is cleared from each role button that shows the removed row's name.
                 if (this.btnVentProvider.Text.Equals(provider.Text))
                 {
                     ChangeCheckControlText(this.btnVentProvider, string.Empty);
                 }
-                else if (this.btnCompProvider.Text.Equals(provider.Text))
+                if (this.btnCompProvider.Text.Equals(provider.Text))
                 {
                     ChangeCheckControlText(this.btnCompProvider, string.Empty);
                 }
@@ -710,6 +710,7 @@ namespace Evreno
             {
                 this.btnVentProvider.Checked = false;
             }
+            this.tempProvider = string.Empty;
         }
 
         /// <summary>
@@ -732,19 +733,18 @@ namespace Evreno
         private void btnCareUnsatisfactory_Click(object sender, EventArgs e)
         {
             // A selected provider is logged as soon as the button is clicked, before the checks
-            // below. StringMethod is called directly here, not through OnStringMethod.
+            // below.
             if (tempProvider != string.Empty)
             {
-                this.StringMethod(SUI.Resources.GlobalStringResources.Evaluation_Capitalized, this.tempProvider, SUI.Resources.GlobalStringResources.Unsatisfactory);
+                OnStringMethod(SUI.Resources.GlobalStringResources.Evaluation_Capitalized, this.tempProvider, SUI.Resources.GlobalStringResources.Unsatisfactory);
             }
             // With no rows at all, tempProvider empty does not match the next test, because that
-            // test needs Count > 0. The else branch then still raises the evaluation after this
-            // message.
+            // test needs Count > 0. The evaluation is then not raised after this message.
             if (this.panelProviders.Controls.Count == 0)
             {
                 XtraMessageBox.Show(SUI.Resources.GlobalStringResources.Provider_Name, SUI.Resources.GlobalStringResources.Provider_Registration, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
-            if (tempProvider == string.Empty && this.panelProviders.Controls.Count > 0)
+            else if (tempProvider == string.Empty && this.panelProviders.Controls.Count > 0)
             {
                 XtraMessageBox.Show(SUI.Resources.GlobalStringResources.Please_select_provider, SUI.Resources.GlobalStringResources.Provider_Selection, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
@@ -764,13 +764,13 @@ namespace Evreno
             // The flow is the same as btnCareUnsatisfactory_Click, with the satisfactory string.
             if (tempProvider != string.Empty)
             {
-                this.StringMethod(SUI.Resources.GlobalStringResources.Evaluation_Capitalized, this.tempProvider, SUI.Resources.GlobalStringResources.Satisfactory);
+                OnStringMethod(SUI.Resources.GlobalStringResources.Evaluation_Capitalized, this.tempProvider, SUI.Resources.GlobalStringResources.Satisfactory);
             }
             if (this.panelProviders.Controls.Count == 0)
             {
                 XtraMessageBox.Show(SUI.Resources.GlobalStringResources.Provider_Name, SUI.Resources.GlobalStringResources.Provider_Registration, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
-            if (tempProvider == string.Empty && this.panelProviders.Controls.Count > 0)
+            else if (tempProvider == string.Empty && this.panelProviders.Controls.Count > 0)
             {
                 XtraMessageBox.Show(SUI.Resources.GlobalStringResources.Please_select_provider, SUI.Resources.GlobalStringResources.Provider_Selection, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
@@ -793,9 +793,10 @@ namespace Evreno
         /// </summary>
         public void ClearProviders()
         {
-            // Clears the rows and names. The Checked state of the role buttons and tempProvider
-            // are left as they are.
+            // Clears the rows, names and tempProvider. The Checked state of the role buttons is
+            // left as it is.
             this.panelProviders.Controls.Clear();
+            this.tempProvider = string.Empty;
             OnAllProvidersRemoved();
             ChangeCheckControlText(this.btnCompProvider, string.Empty);
             ChangeCheckControlText(this.btnVentProvider, string.Empty);
@@ -1075,6 +1076,8 @@ namespace Evreno
             {
                 providers.Add(this.panelProviders.Controls[i].Text);
             }
+            compProvider = string.Empty;
+            ventProvider = string.Empty;
             for (int i = 0; i < this.panelProviders.Controls.Count; i++)
             {
                 // Only indices 0 and 1 are the role buttons; the Plus and Delete buttons have no
@@ -1086,8 +1089,8 @@ namespace Evreno
                     {
                         if (((ButtonEdit)this.panelProviders.Controls[i]).Properties.Buttons[j].Image == this.imgBtns.Images[2])
                         {
-                            // If no row shows the on image, compProvider keeps its previous value,
-                            // and that value is still reported.
+                            // If no row shows the on image, compProvider stays empty, and empty
+                            // is reported.
                             compProvider = ((ButtonEdit)this.panelProviders.Controls[i]).Text;
                         }
                     }
