@@ -108,7 +108,7 @@ namespace Evreno
 
             dr = frm.DialogResult;
 
-            if (dr == DialogResult.OK)
+            if (dr == DialogResult.OK && arlButtons.Count < maxNumber)
 			{
 				AddProvider(frm.ProviderName);
 
@@ -117,7 +117,7 @@ namespace Evreno
 				args.ProviderName = frm.ProviderName;
 				args.Action = "Added";
 
-				ProviderUpdated(new Object(), args);
+				OnProviderUpdated(args);
 			}
 
             frm.Dispose();
@@ -294,7 +294,7 @@ namespace Evreno
 
 		public void ClearAll()
 		{
-			for (int i = 1; i < arlButtons.Count; ++i)
+			for (int i = 0; i < arlButtons.Count; ++i)
 			{
 				this.scrollableProviders.Controls.Remove((Button)arlButtons[i]);
 			}
@@ -371,12 +371,12 @@ namespace Evreno
 				args.ProviderName = prevName;
 				args.Action = "Deleted";
 				args.MyEdit = true;
-				ProviderUpdated(new Object(), args);
+				OnProviderUpdated(args);
 
 				args.ProviderName = frm.ProviderName;
 				args.Action = "Added";
 				args.MyEdit = true;
-				ProviderUpdated(new Object(), args);
+				OnProviderUpdated(args);
 			}
 
 			frm.Dispose();
@@ -395,7 +395,7 @@ namespace Evreno
                 args.Action = "Deleted";
 
                 //raise event
-                ProviderUpdated(new Object(), args);
+                OnProviderUpdated(args);
 
                 // If the active provider is being deleted, the selection moves to the team button
                 // first.
@@ -452,7 +452,7 @@ namespace Evreno
 			args.ActiveColor = ((Button)arlButtons[index]).BackColor;
 			args.ActiveName = ((Button)arlButtons[index]).Text;
 
-			ProviderChanged(new Object(), args);
+			OnProviderChanged(args);
 		}
 
 		#endregion
