@@ -184,12 +184,11 @@ namespace SUI
                 double nVal = tracesCounter2 * 10 + (i * 10) ;
                 format = string.Format("{0}:{1}", minute, (nVal));
 
-                // Values of 60 or more drop minute: 70 becomes Math.Round(70 / 60.0, 2) = 1.17,
-                // shown as its whole part 1 and its hundredths part times 100.
+                // Values of 60 or more carry their whole minutes into minute: 70 adds 1 to minute
+                // and shows the remaining 10 seconds.
                 if (nVal >= 60)
                 {
-                    nVal = Math.Round(nVal / 60.0, 2 );
-                    format = string.Format("{0}:{1}", Math.Truncate(nVal), (nVal - Math.Truncate(nVal)) * 100);
+                    format = string.Format("{0}:{1}", minute + Math.Truncate(nVal / 60.0), nVal % 60);
                 }
 
                 tracesGrid[i] = format;
