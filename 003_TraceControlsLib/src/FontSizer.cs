@@ -27,7 +27,7 @@ namespace TraceControlsLib
             bool IsSet = false;
             fontSize = startFontSize;     
               
-            dummy.Font = new Font(original.SystemFontName, fontSize, original.Style, GraphicsUnit.Pixel);
+            dummy.Font = new Font(original.FontFamily, fontSize, original.Style, GraphicsUnit.Pixel);
              
             dummy.Text = text;
             
@@ -40,7 +40,7 @@ namespace TraceControlsLib
                     if (fontSize > fontSizeStep)
                     {
                         fontSize-=fontSizeStep;
-                        dummy.Font = new Font(original.SystemFontName, fontSize, original.Style, GraphicsUnit.Pixel);
+                        dummy.Font = new Font(original.FontFamily, fontSize, original.Style, GraphicsUnit.Pixel);
                     }
                     else
                     {
@@ -53,7 +53,7 @@ namespace TraceControlsLib
                 }
             }
 
-            return new Font(original.SystemFontName, fontSize, original.Style, GraphicsUnit.Pixel);
+            return new Font(original.FontFamily, fontSize, original.Style, GraphicsUnit.Pixel);
         }
     }
 }
