@@ -371,7 +371,7 @@ namespace TraceControlsLib
 			location.Y = location.Y  - height;
 			
 			// A submenu is right-aligned with its parent button when the two differ in width.
-			if(((cMenuButton)menu[0]).papa != null)
+			if(menu.Count > 0 && ((cMenuButton)menu[0]).papa != null)
 				location.X += ((cMenuButton)menu[0]).papa.Width - ((cMenuButton)menu[0]).Width;
 
 			for (int i=0;i<menu.Count;i++)
