@@ -348,13 +348,13 @@ namespace TraceControlsLib
           return 0;
 
         fsInterval = 1000 / glTrace.Fs;
-        pointsNeeded = Convert.ToInt32( warpFactor * Convert.ToSingle( gapTime / fsInterval ) );
-        remainingTime = gapTime % fsInterval;
-        remainingTimeAcc += remainingTime;
-        if( remainingTimeAcc >= fsInterval )
+        remainingTime = gapTime * glTrace.Fs;
+        pointsNeeded = Convert.ToInt32( warpFactor * Convert.ToSingle( remainingTime / 1000 ) );
+        remainingTimeAcc += remainingTime % 1000;
+        if( remainingTimeAcc >= 1000 )
         {
           pointsNeeded += 1;
-          remainingTimeAcc %= fsInterval;
+          remainingTimeAcc %= 1000;
         }
         return pointsNeeded;
       }
@@ -1134,6 +1134,8 @@ namespace TraceControlsLib
       if( this.btnMenu.Tag != null )
       {
         DisposeMenu( (ArrayList)( this.btnMenu.Tag ) );
+        this.btnMenu.Tag = null;
+        menuOn = 0;
       }
       MonitorTrace_ParentChanged( new Object(), new EventArgs() );
     }
