@@ -298,13 +298,13 @@ namespace TraceControlsLib {
 					} else {
 						if(useSecondBigNumber) {
 							lblSecondTop.Location = new Point(lblSecondTop.Location.X,
-							                                  lblSecondTop.Location.Y-(lblTop.Height/2));
+							                                  lblSecondTop.Location.Y+orgHeight/2);
 							lblSecondBigNumber.Location = new Point(lblBigNumber.Location.X,
 							                                        lblSecondTop.Location.Y+lblSecondTop.Height-3);
 							lblSecondBigNumber.Size = new Size(lblSecondBigNumber.Width,
-							                                   lblSecondBigNumber.Height-lblTop.Height/2);
+							                                   lblSecondBigNumber.Height+orgHeight/2);
 							lblBigNumber.Size = new Size(lblBigNumber.Width,
-							                             lblBigNumber.Height - lblTop.Height/2);
+							                             lblBigNumber.Height + orgHeight/2);
 						}else {
 							lblBigNumber.Size = new Size(lblBigNumber.Width,
 							                             lblBigNumber.Height + orgHeight);
@@ -498,10 +498,9 @@ namespace TraceControlsLib {
 			// ends up in the opposite state to the normal button.
 			btnMenu.Visible = active;
 
-			// This reads btnMenu.Visible back instead of using active. WinForms reports Visible as
-			// false while any parent is hidden, so the result follows the displayed state of
-			// btnMenu rather than the value just assigned.
-			btnMenuInactive.Visible = !(btnMenu.Visible);
+			// This uses active rather than reading btnMenu.Visible back, since WinForms reports
+			// Visible as false while any parent is hidden.
+			btnMenuInactive.Visible = !active;
 
 			//Resume normal pictures.
 			this.ResumeLayout(true);
@@ -961,7 +960,9 @@ namespace TraceControlsLib {
 		}
 		private void lblSecondBigNumber_Click(object sender, System.EventArgs e) {
 			if(allowScalarEdit2) {
-				bigNumberColor2 = lblSecondBigNumber.BackColor.ToArgb();
+				if(lblSecondBigNumber.BackColor != Color.Gainsboro) {
+					bigNumberColor2 = lblSecondBigNumber.BackColor.ToArgb();
+				}
 				lblSecondBigNumber.BackColor = Color.Gainsboro; 
 				//Relay the click along if this is so configured and we have been
 				//assigned a name that identifies who we are.
