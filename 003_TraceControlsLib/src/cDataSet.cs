@@ -891,7 +891,7 @@ namespace TraceControlsLib
 
 		private void UpdateGridVPoints()
 		{
-			if (parent != null)
+			if (parent != null && gridGlVPoints.Length == userGridVPoints.Length)
 			{
 				for (int i = 0; i < gridGlVPoints.Length; i++)
 				{
