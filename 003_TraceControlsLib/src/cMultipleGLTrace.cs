@@ -189,9 +189,9 @@ namespace TraceControlsLib
             Gl.glViewport(0, 0, base.Width, base.Height);
             Gl.glMatrixMode(Gl.GL_PROJECTION);
             Gl.glLoadIdentity();
-            // The projection spans from Xmin to Ymax (not Xmax) on the x axis, so the visible
-            // width depends on Ymax; a half-unit margin is added on every side.
-            Glu.gluOrtho2D(glLimit.Xmin - xMargin, glLimit.Ymax + xMargin, glLimit.Ymin - yMargin, glLimit.Ymax + yMargin);
+            // The projection spans from Xmin to Xmax on the x axis; a half-unit margin is added
+            // on every side.
+            Glu.gluOrtho2D(glLimit.Xmin - xMargin, glLimit.Xmax + xMargin, glLimit.Ymin - yMargin, glLimit.Ymax + yMargin);
             Gl.glMatrixMode(Gl.GL_MODELVIEW);
             Gl.glLoadIdentity();
         }
