@@ -267,7 +267,7 @@ namespace TraceControlsLib {
                     // and dataX[i + 1]. The found flag keeps the insertion to a single one.
                     if (dataX[i + 1] > t && !found) {
                         X[counter] = t;
-                        Y[counter] = 0f;
+                        Y[counter] = Vmin + (Vmax - Vmin) / 2f;
                         colors[counter] = ForeColor;
                         found = true;
                         index = counter;
