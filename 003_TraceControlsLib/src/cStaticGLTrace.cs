@@ -419,9 +419,9 @@ namespace TraceControlsLib
                                 dataX[2] = time;
                                 if (!invertedY)
                                 {
-                                        dataY[0] = Vmax;
+                                        dataY[0] = Vmin;
                                         dataY[1] = Vmin + (Vmax - Vmin) / 2; ;
-                                        dataY[2] = Vmin;
+                                        dataY[2] = Vmax;
                                 }
                                 else
                                 {
