@@ -1316,14 +1316,17 @@ namespace TraceControlsLib
             // array.
             if (data.DrawHLabelsL)
             {
+                foreach (Label lbl in gridHLabelsL) lbl.Dispose();
                 gridHLabelsL = new Label[gridHPoints.Length];
             }
             if (data.DrawHLabelsM)
             {
+                foreach (Label lbl in gridHLabelsM) lbl.Dispose();
                 gridHLabelsM = new Label[gridHPoints.Length];
             }
             if (data.DrawHLabelsR)
             {
+                foreach (Label lbl in gridHLabelsR) lbl.Dispose();
                 gridHLabelsR = new Label[gridHPoints.Length];
             }
             for (int i = 0; i < gridHPoints.Length; i++)
