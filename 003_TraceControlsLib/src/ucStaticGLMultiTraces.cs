@@ -600,11 +600,11 @@ namespace TraceControlsLib
                                 t = traces[tr].IsOverTrace(mX, mY, pointDragToleranceY);
                                 if (t > -1)
                                 {
+                                    activePtIn = traces[tr].InfPoints.Count - 1;
                                     for (pt = 0; pt < traces[tr].InfPoints.Count; pt++)
                                     {
                                         // Selects the point at or left of click time t; if t lies
-                                        // after the last point, activePtIn keeps its previous
-                                        // value.
+                                        // after the last point, the last point is selected.
                                         if (traces[tr].InfPoints[pt].Time > t)
                                         {
                                             activePtIn = pt - 1;
