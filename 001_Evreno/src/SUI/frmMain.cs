@@ -60,15 +60,6 @@ namespace SUI
             {
                 JoinCPRPanel();
             }
-            else
-            {
-                // The provider events are still answered, so that the strip and the log raise them
-                // safely.
-                logBox.ProviderAdded += delegate { };
-                logBox.ProviderRemoved += delegate { };
-                logBox.AllProvidersRemoved += delegate { };
-                providers.ProviderUpdated += delegate { };
-            }
             // The provider chosen on the strip is selected in the session log.
             providers.ProviderChanged += delegate (object sender, cProviderChangedEventArgs e) { logBox.SelectProvider(e); };
         }
