@@ -326,7 +326,7 @@ namespace TraceControlsLib
 
     /// <summary>Sets the timer's value (in ms) between screen refreshes (default=50ms).</summary>
     public long RefreshTime { set { tmrFreezePeriod = value; } }
-    int pointsNeeded, fsInterval, gapTime, lastTime, remainingTime, remainingTimeAcc;
+    int pointsNeeded, gapTime, lastTime, remainingTime, remainingTimeAcc;
 
     /// <summary>Returns the amount of points that the control expects to receive after the request</summary>
     [System.ComponentModel.Browsable( false )]
@@ -347,10 +347,9 @@ namespace TraceControlsLib
         if( gapTime > 6000 )
           return 0;
 
-        fsInterval = 1000 / glTrace.Fs;
-        remainingTime = gapTime * glTrace.Fs;
-        pointsNeeded = Convert.ToInt32( warpFactor * Convert.ToSingle( remainingTime / 1000 ) );
-        remainingTimeAcc += remainingTime % 1000;
+        pointsNeeded = Convert.ToInt32( warpFactor * Convert.ToSingle( gapTime * glTrace.Fs / 1000 ) );
+        remainingTime = gapTime * glTrace.Fs % 1000;
+        remainingTimeAcc += remainingTime;
         if( remainingTimeAcc >= 1000 )
         {
           pointsNeeded += 1;

@@ -64,7 +64,7 @@ namespace Evreno
                     // Milliseconds from the byte count and the average data rate, e.g. 88200 bytes
                     // at 44100 bytes per second gives 2000 ms. Multiplying before dividing keeps
                     // sub-second sounds from truncating to zero.
-                    soundLength = (int)(((long)buffer.Caps.BufferBytes * 1000L) / buffer.Format.AverageBytesPerSecond);
+                    soundLength = (int)((long)buffer.Caps.BufferBytes * 1000 / buffer.Format.AverageBytesPerSecond);
                     filePath = soundFilePath;
                 }
                 else
