@@ -44,7 +44,6 @@ namespace TraceControlsLib
         private Label[] gridVLabels = new Label[0];
         private float warpFactor = 1;
         private int pointsNeeded;
-        private int fsInterval;
         private int gapTime;
         private int lastTime;
         private int remainingTime;
@@ -840,7 +839,7 @@ namespace TraceControlsLib
                  * and since each trace will hereon have thier own timers
                  * this is unavoidable
                  *
-                 * How many milliseconds / DAQ update (aka fsInterval)
+                 * How many DAQ samples in the milliseconds since the last update
                  ***********************************************/
 
                 gapTime = Environment.TickCount - lastTime;
@@ -858,25 +857,24 @@ namespace TraceControlsLib
                 //We have the option to go slower, usually this is
                 //unneeded it is here though for trace's in the GLUPLOT environment.
 
-                fsInterval = 1000 / data.Fs;
-                // gapTime / fsInterval is integer division, done before the float conversion.
-                // Example: gap 10, interval 3 gives 3 points, then it is scaled by warpFactor and
+                // gapTime * data.Fs / 1000 is integer division, done before the float conversion.
+                // Example: gap 10 at 300 Hz gives 3 points, then it is scaled by warpFactor and
                 // rounded.
-                pointsNeeded = Convert.ToInt32(warpFactor * (Convert.ToSingle(gapTime / fsInterval)));
+                pointsNeeded = Convert.ToInt32(warpFactor * (Convert.ToSingle(gapTime * data.Fs / 1000)));
 
                 //Since the timer resolution is imperfect we must do corrections
                 // when calculating delays, so calc the remainder time
-                remainingTime = gapTime % fsInterval;
-                //keep tally of how many miliseconds are missing from not refreshing
-                //in full sampling intervals
+                remainingTime = gapTime * data.Fs % 1000;
+                //keep tally of how many thousandths of a sample are missing from not
+                //refreshing in full sampling intervals
                 remainingTimeAcc += remainingTime;
                 //once we have catchup 1 DAQ sample
-                if (remainingTimeAcc >= fsInterval)
+                if (remainingTimeAcc >= 1000)
                 {
                     //add a point;
                     pointsNeeded++;
                     //extract the leftover time.
-                    remainingTimeAcc %= fsInterval;
+                    remainingTimeAcc %= 1000;
                 }
 
                 return pointsNeeded;
