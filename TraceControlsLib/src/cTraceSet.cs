@@ -1438,7 +1438,7 @@ namespace TraceControlsLib
             if (showMenuButton)
             {
                 btnMenu.Visible = active;
-                btnMenuInactive.Visible = !btnMenu.Visible;
+                btnMenuInactive.Visible = !active;
             }
 
             // Inactive sets hide their labels and readout. Active ones go back to their own show
