@@ -311,8 +311,8 @@ namespace Evreno
             ButtonEdit buttonBtnP = new ButtonEdit();
             buttonBtnP.Properties.ButtonsStyle = BorderStyles.Simple;
             buttonBtnP.ButtonClick += new ButtonPressedEventHandler(buttonEdit_ButtonClick);
-            EditorButton buttonCloseP = new EditorButton(ButtonPredefines.Plus, "", 15, true, true, false, DevExpress.Utils.HorzAlignment.Center, (Image)null, (DevExpress.Utils.KeyShortcut)null, (DevExpress.Utils.AppearanceObject)null, (string)null);
-            EditorButton buttonSubmitP = new EditorButton(ButtonPredefines.Delete, "", 15, true, true, false, DevExpress.Utils.HorzAlignment.Center, (Image)null, (DevExpress.Utils.KeyShortcut)null, (DevExpress.Utils.AppearanceObject)null, (string)null);
+            EditorButton buttonPlusP = new EditorButton(ButtonPredefines.Plus, "", 15, true, true, false, DevExpress.Utils.HorzAlignment.Center, (Image)null, (DevExpress.Utils.KeyShortcut)null, (DevExpress.Utils.AppearanceObject)null, (string)null);
+            EditorButton buttonDeleteP = new EditorButton(ButtonPredefines.Delete, "", 15, true, true, false, DevExpress.Utils.HorzAlignment.Center, (Image)null, (DevExpress.Utils.KeyShortcut)null, (DevExpress.Utils.AppearanceObject)null, (string)null);
             EditorButton buttonCompP = new EditorButton(ButtonPredefines.Ellipsis, "", 15, true, true, false, DevExpress.Utils.HorzAlignment.Center, (Image)null, (DevExpress.Utils.KeyShortcut)null, (DevExpress.Utils.AppearanceObject)null, (string)null);
             EditorButton buttonVentP = new EditorButton(ButtonPredefines.Ellipsis, "", 15, true, true, false, DevExpress.Utils.HorzAlignment.Center, (Image)null, (DevExpress.Utils.KeyShortcut)null, (DevExpress.Utils.AppearanceObject)null, (string)null);
             buttonBtnP.Properties.TextEditStyle = TextEditStyles.DisableTextEditor;
@@ -322,7 +322,7 @@ namespace Evreno
             buttonCompP.Tag = 0;
             buttonVentP.Image = this.imgBtns.Images[1];
             buttonVentP.Tag = 1;
-            buttonSubmitP.Visible = false;
+            buttonDeleteP.Visible = false;
             buttonBtnP.Properties.Buttons.Clear();
             buttonBtnP.Properties.AutoHeight = false;
             buttonBtnP.Properties.ButtonsStyle = BorderStyles.Default;
@@ -337,8 +337,8 @@ namespace Evreno
             buttonVentP.IsLeft = true;
             buttonBtnP.Properties.Buttons.Add(buttonCompP);
             buttonCompP.IsLeft = true;
-            buttonBtnP.Properties.Buttons.Add(buttonCloseP);
-            buttonBtnP.Properties.Buttons.Add(buttonSubmitP);
+            buttonBtnP.Properties.Buttons.Add(buttonPlusP);
+            buttonBtnP.Properties.Buttons.Add(buttonDeleteP);
             this.panelProviders.Controls.Add(buttonBtnP);
         }
 
@@ -351,10 +351,10 @@ namespace Evreno
             ButtonEdit buttonBtnE = new ButtonEdit();
             buttonBtnE.Text = data;
             buttonBtnE.ButtonClick += new ButtonPressedEventHandler(buttonEvent_ButtonClick);
-            EditorButton buttonCloseE = new EditorButton(ButtonPredefines.Plus, "", 15, true, true, false, DevExpress.Utils.HorzAlignment.Center, (Image)null, (DevExpress.Utils.KeyShortcut)null, (DevExpress.Utils.AppearanceObject)null, (string)null);
-            EditorButton buttonSubmitE = new EditorButton(ButtonPredefines.Delete, "", 15, true, true, false, DevExpress.Utils.HorzAlignment.Center, (Image)null, (DevExpress.Utils.KeyShortcut)null, (DevExpress.Utils.AppearanceObject)null, (string)null);
+            EditorButton buttonPlusE = new EditorButton(ButtonPredefines.Plus, "", 15, true, true, false, DevExpress.Utils.HorzAlignment.Center, (Image)null, (DevExpress.Utils.KeyShortcut)null, (DevExpress.Utils.AppearanceObject)null, (string)null);
+            EditorButton buttonDeleteE = new EditorButton(ButtonPredefines.Delete, "", 15, true, true, false, DevExpress.Utils.HorzAlignment.Center, (Image)null, (DevExpress.Utils.KeyShortcut)null, (DevExpress.Utils.AppearanceObject)null, (string)null);
             buttonBtnE.Properties.TextEditStyle = TextEditStyles.DisableTextEditor;
-            buttonSubmitE.Visible = false;
+            buttonDeleteE.Visible = false;
             buttonBtnE.Properties.Buttons.Clear();
             buttonBtnE.Properties.AutoHeight = false;
             buttonBtnE.Properties.ButtonsStyle = BorderStyles.Default;
@@ -363,8 +363,8 @@ namespace Evreno
             buttonBtnE.Height = 30;
             // The row goes below the existing ones, at 30 px per row, as with the provider rows.
             buttonBtnE.Location = new Point(0, this.panelEvents.Controls.Count * 30);
-            buttonBtnE.Properties.Buttons.Add(buttonCloseE);
-            buttonBtnE.Properties.Buttons.Add(buttonSubmitE);
+            buttonBtnE.Properties.Buttons.Add(buttonPlusE);
+            buttonBtnE.Properties.Buttons.Add(buttonDeleteE);
             this.panelEvents.Controls.Add(buttonBtnE);
         }
 
