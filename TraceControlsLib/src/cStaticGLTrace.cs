@@ -417,18 +417,11 @@ namespace TraceControlsLib
                                 dataSpecials = new bool[3];
                                 dataX[1] = time / 2;
                                 dataX[2] = time;
-                                if (!invertedY)
-                                {
-                                        dataY[0] = Vmin;
-                                        dataY[1] = Vmin + (Vmax - Vmin) / 2; ;
-                                        dataY[2] = Vmax;
-                                }
-                                else
-                                {
-                                        dataY[0] = Vmin;
-                                        dataY[1] = Vmin + (Vmax - Vmin) / 2; ;
-                                        dataY[2] = Vmax;
-                                }
+                                // The ramp rises from vmin to vmax, the order that a drag keeps;
+                                // InvertedY turns it over on the screen only, through the projection.
+                                dataY[0] = Vmin;
+                                dataY[1] = Vmin + (Vmax - Vmin) / 2; ;
+                                dataY[2] = Vmax;
                                 dataColors[0] = Color.FromArgb(ForeColor.R, ForeColor.G, ForeColor.B);
                                 dataColors[1] = Color.FromArgb(ForeColor.R, ForeColor.G, ForeColor.B);
                                 dataColors[2] = Color.FromArgb(ForeColor.R, ForeColor.G, ForeColor.B);
