@@ -738,13 +738,13 @@ namespace Evreno
             {
                 OnStringMethod(SUI.Resources.GlobalStringResources.Evaluation_Capitalized, this.tempProvider, SUI.Resources.GlobalStringResources.Unsatisfactory);
             }
-            // With no rows at all, tempProvider empty does not match the next test, because that
-            // test needs Count > 0. The evaluation is then not raised after this message.
+            // With no rows at all only the registration message is shown, and the evaluation is
+            // not raised.
             if (this.panelProviders.Controls.Count == 0)
             {
                 XtraMessageBox.Show(SUI.Resources.GlobalStringResources.Provider_Name, SUI.Resources.GlobalStringResources.Provider_Registration, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
-            else if (tempProvider == string.Empty && this.panelProviders.Controls.Count > 0)
+            else if (tempProvider == string.Empty)
             {
                 XtraMessageBox.Show(SUI.Resources.GlobalStringResources.Please_select_provider, SUI.Resources.GlobalStringResources.Provider_Selection, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
@@ -770,7 +770,7 @@ namespace Evreno
             {
                 XtraMessageBox.Show(SUI.Resources.GlobalStringResources.Provider_Name, SUI.Resources.GlobalStringResources.Provider_Registration, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
-            else if (tempProvider == string.Empty && this.panelProviders.Controls.Count > 0)
+            else if (tempProvider == string.Empty)
             {
                 XtraMessageBox.Show(SUI.Resources.GlobalStringResources.Please_select_provider, SUI.Resources.GlobalStringResources.Provider_Selection, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
