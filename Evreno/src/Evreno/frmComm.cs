@@ -173,11 +173,7 @@ namespace Evreno
                     {
                         ProcessData();
                     }
-                    catch (FormatException)
-                    {
-                        bufferIsFull = false;
-                    }
-                    catch (ArgumentException)
+                    catch (Exception ex) when (ex is FormatException || ex is ArgumentException)
                     {
                         bufferIsFull = false;
                     }
