@@ -73,7 +73,7 @@ namespace Tests
             List<string> lines = LogLines();
             Assert.Equal(2, lines.Count);
             Assert.StartsWith("Chest Compression : peak = 8.1 cm, Duration = 0.3 sec.", lines[0]);
-            Assert.StartsWith("Ventilation : (PIP: 41 cmH20. Inspiration time: 0.2 seconds.  Duration: 0.3 seconds).", lines[1]);
+            Assert.StartsWith("Ventilation : (PIP: 41 cmH20. Inspiration time: 0.1 seconds.  Duration: 0.3 seconds).", lines[1]);
         }
 
         [Fact]

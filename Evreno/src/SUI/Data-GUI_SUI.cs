@@ -511,12 +511,12 @@ namespace SUI {
                             tempVC.peak = (int)ventilationPoints[ventilationPoints.Count - 1];
                             main.getVentDataPeak(tempVC.peak);
                             // Finds the first index of the peak in the unsorted copy. The loop
-                            // then moves to the last later sample that is at least 1 below that
-                            // peak. For [3,8,12,12,9,4] the peak is at index 2, the search ends at
-                            // index 5, and inspiration logs as 0.5 s.
+                            // then moves to the last later sample that is within 1 of that peak,
+                            // the end of the peak plateau. For [3,8,12,12,9,4] the peak is at
+                            // index 2, the search ends at index 3, and inspiration logs as 0.3 s.
                             f = acuH = holder.IndexOf(tempVC.peak);
                             for (j = acuH; j <= holder.Count - 1; j++) {
-                                if ((int)holder[j] + 1 <= (int)holder[acuH]) {
+                                if ((int)holder[j] + 1 >= (int)holder[acuH]) {
                                     f = j;
                                 }
                             }
