@@ -32,9 +32,9 @@ namespace Tests
         }
 
         /// <summary>Hands a sample of the CPR box on, as frmComm does when it reads one.</summary>
-        void Sample(float compression, float ventilation)
+        void Sample(float compression, float ventilation, int revision = 1)
         {
-            var sample = new cCommChangedEventArgs { CompressionValue = compression, VentilationValue = ventilation, CompressionRev = 1 };
+            var sample = new cCommChangedEventArgs { CompressionValue = compression, VentilationValue = ventilation, CompressionRev = revision };
             typeof(frmComm).GetMethod("OnCommChanged", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(main.comm, new object[] { sample });
         }
 
@@ -142,6 +142,26 @@ namespace Tests
             Calibrate(2, "Abort");
             Assert.Equal(before, File.ReadAllText(SettingsFile));
             Assert.Equal(120, main.inputSUI.compression.peak);
+        }
+
+        [Fact]
+        public void CalibrationWizardOfABoxInInchesShowsVentilationBesideItsPictureAndTheDepthTargetInCm()
+        {
+            Sample(0, 0, 7);
+            int radioTop = 0, pictureTop = 0, pictureBottom = 0;
+            string units = null;
+            Ui.OnDialog(wizard =>
+            {
+                radioTop = Ui.Get<RadioButton>(wizard, "radVentilation").Top;
+                pictureTop = Ui.Get<PictureBox>(wizard, "picVentilationHal").Top;
+                pictureBottom = Ui.Get<PictureBox>(wizard, "picVentilationHal").Bottom;
+                Ui.Get<SpinEdit>(wizard, "spinCompDepthTarget").Value = 2.5m;
+                units = Ui.Get<LabelControl>(wizard, "lblCompDepthUnits").Text;
+                Ui.Get<SimpleButton>(wizard, "btnCancel").PerformClick();
+            });
+            Ui.Get<SimpleButton>(main, "btnCalibration").PerformClick();
+            Assert.InRange(radioTop, pictureTop, pictureBottom);
+            Assert.Equal("in (6.4 cm)", units);
         }
 
         /// <summary>Hands a reply of the CPR box to frmComm, as its timer does with a whole frame.</summary>

@@ -78,10 +78,10 @@ namespace Evreno
                     // UP TO WHERE COMPRESSIONS WERE LOCATED
                     picVentilationHal.Location = new Point(picCompressionHal.Location.X,
                         picCompressionHal.Location.Y + picCompressionHal.Height);
-                    // RADIO Y IS THE PICTURE TOP MINUS HALF ITS HEIGHT. WITH THE 67 PX PICTURE AT
-                    // Y 116 THE PICTURE MOVES TO 183 AND THE RADIO TO 150.
+                    // RADIO Y IS THE PICTURE TOP PLUS HALF ITS HEIGHT. WITH THE 67 PX PICTURE AT
+                    // Y 116 THE PICTURE MOVES TO 183 AND THE RADIO TO 216, BESIDE IT.
                     radVentilation.Location = new Point(radCompression.Location.X,
-                        picVentilationHal.Location.Y - picVentilationHal.Height / 2);
+                        picVentilationHal.Location.Y + picVentilationHal.Height / 2);
                 }
             }
         }
@@ -376,7 +376,7 @@ namespace Evreno
             double numInches = Convert.ToDouble(spinCompDepthTarget.Value);
 
             // USE IN-METRIC (2.54) TO CONVERT TO CM AND ROUND TO ONE DECIMAL
-            double numCM = numInches * 2.54f;
+            double numCM = numInches * 2.54;
             numCM = Math.Round(numCM, 1);
 
             ChangeLabelText(lblCompDepthUnits, String.Format("{0} ({1} {2})",
@@ -663,6 +663,7 @@ namespace Evreno
             this.spinCompDepthTarget.Size = new System.Drawing.Size(46, 22);
             this.spinCompDepthTarget.TabIndex = 22;
             this.spinCompDepthTarget.Visible = false;
+            this.spinCompDepthTarget.EditValueChanged += new System.EventHandler(this.spinCompDepthTarget_EditValueChanged);
             // 
             // lblCompDepthInfo
             // 
