@@ -94,10 +94,13 @@ namespace Tests
                 ucProviders strip = main.providers;
                 var updates = new List<string>();
                 strip.ProviderUpdated += (s, e) => updates.Add(e.Action + " " + e.ProviderName);
+                var selections = new List<string>();
+                strip.ProviderChanged += (s, e) => selections.Add(e.ActiveName);
 
                 AnswerProviderDialog("  Alice ");
                 Ui.Get<SimpleButton>(strip, "buttonAddProviders").PerformClick();
                 Assert.Equal("Alice.", strip.GetProviders());
+                ((Button)strip.arlButtons[1]).PerformClick();
 
                 // The context menu acts on the button it was opened on.
                 var menu = Ui.Get<ContextMenu>(strip, "cmMenu");
@@ -112,6 +115,8 @@ namespace Tests
                 Ui.Get<MenuItem>(strip, "miDelete").PerformClick();
                 Assert.Equal("", strip.GetProviders());
                 Assert.Equal(new[] { "Added Alice", "Deleted Alice", "Added Bob", "Deleted Bob" }, updates);
+                // The selected provider's new name, then the team when the selected one is deleted.
+                Assert.Equal(new[] { "Alice", "Bob", "Team" }, selections);
             }
         }
 
@@ -249,11 +254,18 @@ namespace Tests
         }
 
         [Fact]
-        public void TextPromptAcceptsOnlyTextAndTrimsIt()
+        public void TextPromptAcceptsOnlyTextAndTrimsItAndShrinksKeepingItsMargin()
         {
             using (var prompt = new frmEnterText())
             {
                 prompt.Show();
+                int height = prompt.ClientSize.Height, margin = prompt.ClientSize.Width - prompt.text.Right;
+                for (int i = 0; i < 2; i++)
+                {
+                    prompt.Shrink(600);
+                    Assert.Equal(new Size(600, height), prompt.ClientSize);
+                    Assert.Equal(margin, prompt.ClientSize.Width - prompt.text.Right);
+                }
                 var ok = Ui.Get<SimpleButton>(prompt, "buttonOK");
                 Assert.False(ok.Enabled);
                 prompt.text.Text = "  Epinephrine 1 mg  ";

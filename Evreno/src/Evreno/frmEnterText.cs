@@ -104,9 +104,9 @@ namespace Evreno
 		{
 			int oldX, y;
 			Size size;
-            size = this.Size;
+            size = this.ClientSize;
             oldX = size.Width;
-            size = this.Size;
+            size = this.ClientSize;
             y = size.Height;
 			// Top-right anchored buttons follow the new right edge.
 			this.ClientSize = new Size(newX, y);
@@ -115,7 +115,7 @@ namespace Evreno
 
 			int textX = size.Width;
 			int textY = text.Size.Height;
-			// Text box shrinks by the width lost: oldX 796, newX 600 makes it 765 − 196 = 569.
+			// Text box shrinks by the width lost: oldX 780, newX 600 makes it 765 − 180 = 585.
 			text.Size = new Size(textX - (oldX - newX), textY);
 		}
 

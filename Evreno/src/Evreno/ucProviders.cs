@@ -451,6 +451,8 @@ namespace Evreno
 
 			args.ActiveColor = ((Button)arlButtons[index]).BackColor;
 			args.ActiveName = ((Button)arlButtons[index]).Text;
+			activeColor = args.ActiveColor;
+			activeName = args.ActiveName;
 
 			OnProviderChanged(args);
 		}
