@@ -1,6 +1,8 @@
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
+using System.Threading;
 using System.Windows.Forms;
 using Evreno;
 using Xunit;
@@ -62,6 +64,54 @@ namespace Tests
                 Assert.Equal(entry.colorId.ToArgb(), read.colorId.ToArgb());
                 Assert.True(read.isBold);
                 Assert.Null(Utilities.ReadFromXML(file, typeof(cLogEntry), "other"));
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
+        public class Flagged
+        {
+            public bool On { get; set; }
+        }
+
+        [Fact]
+        public void NumbersPressuresAndXmlReadBackAsWritten()
+        {
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            try
+            {
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+                Assert.Equal(1.5f, Utilities.ConvertToSingle("1,5"));
+                Assert.Equal(1.5f, Utilities.ConvertToSingle("1.5"));
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+
+            int systolic, diastolic;
+            Utilities.CheckBPValues(-10, 50, out systolic, out diastolic);
+            Assert.Equal(new[] { 0, 0 }, new[] { systolic, diastolic });
+            Utilities.CheckBPValues(80, 120, out systolic, out diastolic);
+            Assert.Equal(new[] { 80, 80 }, new[] { systolic, diastolic });
+
+            var entry = new cLogEntry(new TimeSpan(0, 2, 3), new TimeSpan(0, 0, 4), "Ann", "Note", " x", "airway") { isBold = true };
+            string text = Utilities.GetInXML(entry, "entry", new object[0], new string[0]);
+            Assert.EndsWith("</entry>", text, StringComparison.Ordinal);
+            var xml = new System.Xml.XmlDocument();
+            xml.LoadXml(text);
+            Assert.Equal("airway", xml.DocumentElement["data"].InnerText);
+
+            // A bool named as an attribute is written as 1 and read back, as a field and as a property.
+            string file = Path.GetTempFileName();
+            try
+            {
+                Utilities.SaveToXML(file, entry, "entry", new[] { "isBold" });
+                Assert.True(((cLogEntry)Utilities.ReadFromXML(file, typeof(cLogEntry), "entry")).isBold);
+                Utilities.SaveToXML(file, new Flagged { On = true }, "flagged", new[] { "On" });
+                Assert.True(((Flagged)Utilities.ReadFromXML(file, typeof(Flagged), "flagged")).On);
             }
             finally
             {

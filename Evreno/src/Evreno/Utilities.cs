@@ -310,10 +310,9 @@ namespace Evreno
             writer.Formatting = Formatting.None;
             SaveToXML(writer, source, elementName, new string[] { }, aditionalVars, aditionalVarsNames);
             writer.Close();
-            byte[] buffer = m.GetBuffer();
-            // GetBuffer returns the whole internal buffer, including unused capacity past the
-            // written length, so the decoded string can carry trailing zero characters. Skipping 3
-            // bytes drops the UTF-8 byte order mark the writer emits first.
+            byte[] buffer = m.ToArray();
+            // ToArray holds only the written bytes (the stream is closed, so its Length can't be
+            // read). Skipping 3 bytes drops the UTF-8 byte order mark the writer emits first.
             return System.Text.Encoding.ASCII.GetString(buffer, 3, buffer.Length - 3);
         }
 
@@ -999,7 +998,7 @@ namespace Evreno
                         field.SetValue(target, Convert.ToInt32(val));
                     else
                             if (field.FieldType == usedTypes.boolType)
-                        field.SetValue(target, Convert.ToBoolean(val));
+                        field.SetValue(target, Convert.ToBoolean(Convert.ToInt32(val)));
                     else
                                 if (field.FieldType == usedTypes.floatType)
                         field.SetValue(target, Convert.ToSingle(val));
@@ -1030,7 +1029,7 @@ namespace Evreno
                         property.SetValue(target, Convert.ToInt32(val), null);
                     else
                             if (property.PropertyType == usedTypes.boolType)
-                        property.SetValue(target, Convert.ToBoolean(val), null);
+                        property.SetValue(target, Convert.ToBoolean(Convert.ToInt32(val)), null);
                     else
                                 if (property.PropertyType == usedTypes.floatType)
                         property.SetValue(target, Convert.ToSingle(val), null);
@@ -1389,8 +1388,8 @@ namespace Evreno
         }
 
         /// <summary>
-        /// Where the culture uses a comma decimal separator, commas are turned into dots before
-        /// parsing with that same culture. Check this before passing comma-decimal text.
+        /// Where the culture uses a comma decimal separator, dots are turned into commas before
+        /// parsing with that same culture, so "1,5" and "1.5" both read as 1.5.
         /// </summary>
         public static float ConvertToSingle(string txt)
         {
@@ -1398,7 +1397,7 @@ namespace Evreno
             string decimalSep = nfi.NumberDecimalSeparator;
             if (decimalSep == ",")
             {
-                return Convert.ToSingle(txt.Replace(',', '.'));
+                return Convert.ToSingle(txt.Replace('.', ','));
             }
             else { return Convert.ToSingle(txt); }
         }
@@ -1433,9 +1432,8 @@ namespace Evreno
         }
 
         /// <summary>
-        /// Systolic is floored at 0. Diastolic is capped at the raw systolic input, not the clamped
-        /// one, and the cap is checked before the floor; with a negative systolic, diastolic can
-        /// therefore come out negative.
+        /// Systolic is floored at 0. Diastolic is capped at the floored systolic, and the cap is
+        /// checked before the floor.
         /// </summary>
         public static void CheckBPValues(int systolic, int diastolic, out int systolic_output, out int diastolic_output)
         {
@@ -1447,9 +1445,9 @@ namespace Evreno
             {
                 systolic_output = systolic;
             }
-            if (diastolic > systolic)
+            if (diastolic > systolic_output)
             {
-                diastolic_output = systolic;
+                diastolic_output = systolic_output;
             }
             else
                 if (diastolic < 0)
