@@ -173,6 +173,21 @@ namespace Tests
         }
 
         [Fact]
+        public void AutoCenterCentresTheWindowBetweenTheLowAndHighOfASweep()
+        {
+            var data = new cDataSet();
+            data.SetTime(1, 10);
+            data.Vmax = 1;
+            data.Vmin = -1;
+            data.AutoCenter = true;
+            // A sweep that rises all the way: its first sample is its low.
+            data.AddPoints(Enumerable.Range(0, 10).Select(i => 2.0f + 0.2f * i).ToArray());
+            data.AddPoints(new float[] { 3.9f });
+            Assert.Equal(1.95f, data.Vmin, 3);
+            Assert.Equal(3.95f, data.Vmax, 3);
+        }
+
+        [Fact]
         public void MovingCountAveragesOnlyPositiveEntriesBeforeStoringTheNewOne()
         {
             var count = new cMovingCount(4, 0);

@@ -1459,13 +1459,13 @@ namespace TraceControlsLib
 		{
 			averageAcc += shownValue;
 			averageSamples++;
-			// The else means a sample that sets a new high is not checked as a low. The first
-			// sample only sets the high.
+			// Both tests run for every sample, so the first sample of a sweep sets the high and
+			// the low.
 			if (shownValue > dataHighValue)
 			{
 				dataHighValue = shownValue;
 			}
-			else if (shownValue < dataLowValue)
+			if (shownValue < dataLowValue)
 			{
 				dataLowValue = shownValue;
 			}

@@ -992,9 +992,6 @@ namespace TraceControlsLib
             if (currentData.GridHBoldInterval != 0)
             {
                 currentData.boldIntervalHCounter = currentData.GridHBoldInterval;
-                // In the bold path the colour is overwritten with the box colour rather than the
-                // horizontal grid colour.
-                Gl.glColor4f(boxR, boxG, boxB, 1);
                 for (x = 0; x < currentData.GridHPoints.Length; x++)
                 {
                     if (currentData.boldIntervalHCounter == currentData.GridHBoldInterval)
