@@ -28,6 +28,13 @@ namespace Tests
                 Assert.Equal(3, ecg.Data.CurrentSample);
                 Assert.Equal(1, pressure.Data.CurrentSample);
                 Assert.Same(pressure, traces.GetTraceByName("Pressure"));
+
+                // Saved properties restore the trace's active state too.
+                pressure.Active = false;
+                var saved = cTraceUserProperties.FromTrace(pressure);
+                pressure.Active = true;
+                saved.UpdatePropertiesToTrace(pressure);
+                Assert.False(pressure.Active);
             }
         }
 

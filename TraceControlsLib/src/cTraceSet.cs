@@ -1720,6 +1720,7 @@ namespace TraceControlsLib
             trace.ShowGridXLabels = ShowXLabels;
             trace.ShowGridYLabels = ShowYLabels;
             trace.ShowMenuButton = Visible;
+            trace.Active = Active;
         }
 
         public static cTraceUserProperties FromTrace(cTraceSet trace)

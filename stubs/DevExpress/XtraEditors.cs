@@ -194,6 +194,7 @@ namespace DevExpress.XtraEditors
     {
         internal readonly TextBox textBox = new TextBox { BorderStyle = System.Windows.Forms.BorderStyle.None, Dock = DockStyle.Fill };
         object editValue;
+        bool settingValue;
 
         public event EventHandler EditValueChanged;
 
@@ -204,7 +205,7 @@ namespace DevExpress.XtraEditors
             LookAndFeel = new UserLookAndFeel();
             Height = 20;
             Controls.Add(textBox);
-            textBox.TextChanged += delegate { editValue = textBox.Text; OnTextChanged(EventArgs.Empty); OnEditValueChanged(); };
+            textBox.TextChanged += delegate { if (!settingValue) editValue = textBox.Text; OnTextChanged(EventArgs.Empty); if (!settingValue) OnEditValueChanged(); };
             textBox.KeyPress += delegate (object s, KeyPressEventArgs e) { OnKeyPress(e); };
             textBox.Click += delegate { OnClick(EventArgs.Empty); };
         }
@@ -223,7 +224,7 @@ namespace DevExpress.XtraEditors
         public virtual object EditValue
         {
             get { return editValue; }
-            set { editValue = value; textBox.Text = value == null ? "" : value.ToString(); editValue = value; OnEditValueChanged(); }
+            set { editValue = value; settingValue = true; textBox.Text = value == null ? "" : value.ToString(); settingValue = false; OnEditValueChanged(); }
         }
 
         protected void OnEditValueChanged()
@@ -523,7 +524,7 @@ namespace DevExpress.XtraEditors.Controls
         public CheckState CheckState
         {
             get { return checkState; }
-            set { checkState = value; if (CheckChanged != null) CheckChanged(this, EventArgs.Empty); }
+            set { if (checkState == value) return; checkState = value; if (CheckChanged != null) CheckChanged(this, EventArgs.Empty); }
         }
     }
 

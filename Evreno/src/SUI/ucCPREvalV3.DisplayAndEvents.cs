@@ -529,17 +529,17 @@ namespace SUI
         /// <param name="removeControl"></param>
         public void AddRemoveOpenGlControl(bool removeControl)
         {
-            // Passing true hides the control before removing it, and passing false adds it before
-            // showing it.
+            // Passing true hides the OpenGL trace control before removing it from the main layout,
+            // and passing false adds it back before showing it.
             if (removeControl)
             {
-                Hide();
-                Controls.Remove(this);
+                tracesCPR.Hide();
+                layoutControlMain.Controls.Remove(tracesCPR);
             }
             else
             {
-                Controls.Add(this);
-                Show();
+                layoutControlMain.Controls.Add(tracesCPR);
+                tracesCPR.Show();
             }
         }
         /// <summary>

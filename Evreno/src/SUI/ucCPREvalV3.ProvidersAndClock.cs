@@ -87,15 +87,24 @@ namespace SUI
             // Uncheck the other items, we work with one at a time
             // Get name 
             providerName = ((DevExpress.XtraEditors.CheckedComboBoxEdit)sender).EditValue.ToString();
+            // A second check joins both names in the EditValue, so the new choice is the checked
+            // item that is not the provider already active.
+            for (int i = 0; i < cmbVentProvider.Properties.Items.Count; i++)
+            {
+                if (cmbVentProvider.Properties.Items[i].CheckState == CheckState.Checked && !cmbVentProvider.Properties.Items[i].Value.Equals(ventProviderName))
+                {
+                    providerName = cmbVentProvider.Properties.Items[i].Value.ToString();
+                }
+            }
             ventProviderName = providerName;
 
             cProviderChangedEventArgs logEventArgs = new cProviderChangedEventArgs();
             // Search in Vent comboBox to clear
             for (int i = 0; i < cmbVentProvider.Properties.Items.Count; i++)
             {
-                // Every item whose value differs from the sender's EditValue is unchecked, so at
-                // most one ventilation provider stays checked.
-                if (!cmbVentProvider.Properties.Items[i].Value.Equals(((DevExpress.XtraEditors.CheckedComboBoxEdit)sender).EditValue))
+                // Every item whose value differs from the new choice is unchecked, so at most one
+                // ventilation provider stays checked.
+                if (!cmbVentProvider.Properties.Items[i].Value.Equals(providerName))
                 {
                     cmbVentProvider.Properties.Items[i].CheckState = CheckState.Unchecked;
                 }
@@ -113,15 +122,24 @@ namespace SUI
             // Uncheck the other items, we work with one at a time
             // Get name 
             providerName = ((DevExpress.XtraEditors.CheckedComboBoxEdit)sender).EditValue.ToString();
+            // A second check joins both names in the EditValue, so the new choice is the checked
+            // item that is not the provider already active.
+            for (int i = 0; i < cmbCompProvider.Properties.Items.Count; i++)
+            {
+                if (cmbCompProvider.Properties.Items[i].CheckState == CheckState.Checked && !cmbCompProvider.Properties.Items[i].Value.Equals(compProviderName))
+                {
+                    providerName = cmbCompProvider.Properties.Items[i].Value.ToString();
+                }
+            }
             compProviderName = providerName;
 
             cProviderChangedEventArgs logEventArgs = new cProviderChangedEventArgs();
             // Search in Comp comboBox to clear
             for (int i = 0; i < cmbCompProvider.Properties.Items.Count; i++)
             {
-                // Every item whose value differs from the sender's EditValue is unchecked, so at
-                // most one compressions provider stays checked.
-                if (!cmbCompProvider.Properties.Items[i].Value.Equals(((DevExpress.XtraEditors.CheckedComboBoxEdit)sender).EditValue))
+                // Every item whose value differs from the new choice is unchecked, so at most one
+                // compressions provider stays checked.
+                if (!cmbCompProvider.Properties.Items[i].Value.Equals(providerName))
                 {
                     cmbCompProvider.Properties.Items[i].CheckState = CheckState.Unchecked;
                 }
